@@ -1,0 +1,5 @@
+namespace libMidra
+{
+    // Named by a module's using line; nothing of it is called.
+    internal class NamespaceMarker { }
+}

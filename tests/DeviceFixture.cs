@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Device;
+using Example;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The start as the example joins it: the device stand-in on loopback with the shipped
+    /// state, the four modules (offset 10) and libAnalogway connected to it.</summary>
+    public class DeviceFixture
+    {
+        private readonly List<string> received = new List<string>();
+        private readonly TcpClient otherClient;
+        public readonly ControlSystem System;
+
+        public DeviceFixture()
+        {
+            DeviceStandIn device = new DeviceStandIn(Path.Combine(AppContext.BaseDirectory, "state.json"));
+            device.Received += message => { lock (received) received.Add(message); };
+            int port = device.Start(0);
+            System = new ControlSystem(10);
+            libAnalogway.AnalogwayInterface.connect("127.0.0.1", port);
+            otherClient = new TcpClient("127.0.0.1", port);
+            int count;
+            do
+            {
+                count = Count;
+                Thread.Sleep(1000);
+            } while (count != Count || count == 0);
+        }
+
+        public int Count { get { lock (received) return received.Count; } }
+
+        /// <summary>What the device received since the mark, in order.</summary>
+        public string[] ReceivedSince(int mark)
+        {
+            lock (received)
+                return received.Skip(mark).ToArray();
+        }
+
+        /// <summary>A change made on the device's side: another client's replace.</summary>
+        public void DeviceSide(string path, string value)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes("{\"op\":\"replace\",\"path\":\"" + path + "\",\"value\":" + value + "}");
+            otherClient.GetStream().Write(bytes, 0, bytes.Length);
+        }
+
+        public void Run(string line)
+        {
+            Assert.Null(System.Execute(line));
+        }
+
+        public string Output(string module, string name) { return System.Output(module, name); }
+
+        /// <summary>Waits until the condition holds, failing after five seconds.</summary>
+        public static void WaitFor(Func<bool> condition, string what)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(5);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < end, "timed out waiting for " + what);
+                Thread.Sleep(20);
+            }
+        }
+
+        public void WaitForOutput(string module, string name, string value)
+        {
+            WaitFor(() => Output(module, name) == value, module + " " + name + " = " + value + " (is " + Output(module, name) + ")");
+        }
+
+        /// <summary>Waits for the device to have received each message since the mark, in that order.</summary>
+        public void WaitForReceived(int mark, params string[] messages)
+        {
+            WaitFor(() => containsInOrder(ReceivedSince(mark), messages), "the device to receive " + string.Join(" ", messages));
+        }
+
+        private static bool containsInOrder(string[] seen, string[] wanted)
+        {
+            int next = 0;
+            foreach (string message in seen)
+                if (next < wanted.Length && message == wanted[next])
+                    next++;
+            return next == wanted.Length;
+        }
+    }
+
+    [CollectionDefinition("device")]
+    public class DeviceCollection : ICollectionFixture<DeviceFixture> { }
+}
