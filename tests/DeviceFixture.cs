@@ -17,16 +17,21 @@ namespace Tests
     {
         private readonly List<string> received = new List<string>();
         private readonly TcpClient otherClient;
+        private readonly StringWriter console = new StringWriter();
+        private readonly TextWriter synchronizedConsole;
         public readonly ControlSystem System;
 
         public DeviceFixture()
         {
+            synchronizedConsole = TextWriter.Synchronized(console);
+            Console.SetOut(synchronizedConsole);
             DeviceStandIn device = new DeviceStandIn(Path.Combine(AppContext.BaseDirectory, "state.json"));
             device.Received += message => { lock (received) received.Add(message); };
             int port = device.Start(0);
             System = new ControlSystem(10);
             libAnalogway.AnalogwayInterface.connect("127.0.0.1", port);
             otherClient = new TcpClient("127.0.0.1", port);
+            new Thread(() => otherClient.GetStream().CopyTo(Stream.Null)) { IsBackground = true }.Start();
             int count;
             do
             {
@@ -44,6 +49,19 @@ namespace Tests
                 return received.Skip(mark).ToArray();
         }
 
+        /// <summary>The paths of the gets the device received since the mark that the filter keeps.</summary>
+        public string[] GetsSince(int mark, Func<string, bool> keep)
+        {
+            return ReceivedSince(mark).Select(m => Newtonsoft.Json.Linq.JObject.Parse(m))
+                .Where(m => (string)m["op"] == "get").Select(m => (string)m["path"]).Where(keep).ToArray();
+        }
+
+        /// <summary>What the program printed on its console so far.</summary>
+        public string ConsoleText
+        {
+            get { lock (synchronizedConsole) return console.ToString(); }
+        }
+
         /// <summary>A change made on the device's side: another client's replace.</summary>
         public void DeviceSide(string path, string value)
         {
@@ -58,10 +76,10 @@ namespace Tests
 
         public string Output(string module, string name) { return System.Output(module, name); }
 
-        /// <summary>Waits until the condition holds, failing after five seconds.</summary>
-        public static void WaitFor(Func<bool> condition, string what)
+        /// <summary>Waits until the condition holds, failing after the given seconds.</summary>
+        public static void WaitFor(Func<bool> condition, string what, int seconds = 5)
         {
-            DateTime end = DateTime.UtcNow.AddSeconds(5);
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
             while (!condition())
             {
                 Assert.True(DateTime.UtcNow < end, "timed out waiting for " + what);

@@ -596,6 +596,16 @@ public override object FunctionMain (  object __obj__ )
         __registerClass__ . addParserTemplate ( "\"DeviceObject/audio/$output/@items/_?_VAL_!_/status/@props/source\"") ; 
         __context__.SourceCodeLine = 1123;
         __registerClass__ . parserFn = new libAnalogway.parser . CallbackRegister . CallbackFunction ( OUTPUTAUTOMODECALLBACK ) ; 
+        __context__.SourceCodeLine = 1124;
+        // The follow-layer paths are the ones SETAUDIO writes the layer to; their callbacks show
+        // 1000 + layer on the line-out and audio-group feedback.
+        __registerClass__ . addParserTemplate ( "\"DeviceObject/audio/$lineOut/@items/_?_VAL_!_/control/followLiveLayer/@props/layer\"") ; 
+        __context__.SourceCodeLine = 1125;
+        __registerClass__ . parserFn = new libAnalogway.parser . CallbackRegister . CallbackFunction ( LINEOUTFOLLOWSCREENCALLBACK ) ; 
+        __context__.SourceCodeLine = 1126;
+        __registerClass__ . addParserTemplate ( "\"DeviceObject/audio/dante/$outputGroup/@items/_?_VAL_!_/control/followLiveLayer/@props/layer\"") ; 
+        __context__.SourceCodeLine = 1127;
+        __registerClass__ . parserFn = new libAnalogway.parser . CallbackRegister . CallbackFunction ( DANTEFOLLOWSCREENCALLBACK ) ; 
         __context__.SourceCodeLine = 1128;
         // Besides the per-path parsers, the register carries a refresh callback the interface can
         // call to request current state.
