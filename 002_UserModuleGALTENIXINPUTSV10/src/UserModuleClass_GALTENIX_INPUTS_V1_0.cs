@@ -253,14 +253,15 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     } 
                 
                 __context__.SourceCodeLine = 157;
-                // The format name is shown only for the plug the input is currently using. Replies
-                // for the other connectors update presence and nothing else.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (int)PLUGUSED_FB[ INDEX ] .Value == (int)PLUG ) ) ) )
+                // Format, HDCP state and size are shown only for the plug the input is currently
+                // using. Replies for the other connectors update presence and nothing else.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (int)PLUGUSED_FB[ INDEX ] .Value != (int)PLUG ) ) ) )
                     { 
-                    __context__.SourceCodeLine = 159;
-                    FORMAT_FB [ INDEX]  .UpdateValue ( DATA . value . formatName  ) ; 
+                    return ; 
                     } 
                 
+                __context__.SourceCodeLine = 159;
+                FORMAT_FB [ INDEX]  .UpdateValue ( DATA . value . formatName  ) ; 
                 __context__.SourceCodeLine = 162;
                 // Any HDCP state other than the exact text "INACTIVE" counts as active, including
                 // empty or unexpected text.
