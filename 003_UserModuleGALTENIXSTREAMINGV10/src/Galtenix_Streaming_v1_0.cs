@@ -786,7 +786,7 @@ namespace UserModule_GALTENIX_STREAMING_V1_0
                 __context__.SourceCodeLine = 560;
                 CR . parserFn = (libAnalogway.parser.CallbackRegister.CallbackFunction)DESTINATIONCHANGEDCALLBACK; 
                 __context__.SourceCodeLine = 563;
-                CR . addParserTemplate ("\"DeviceObject/streaming/status/video/@props/bitrate\"") ; 
+                CR . addParserTemplate ("\"DeviceObject/streaming/status/video/@props/hdcpWarning\"") ; 
                 __context__.SourceCodeLine = 564;
                 CR . parserFn = (libAnalogway.parser.CallbackRegister.CallbackFunction)HDCPWARNINGCALLBACK; 
                 __context__.SourceCodeLine = 569;
