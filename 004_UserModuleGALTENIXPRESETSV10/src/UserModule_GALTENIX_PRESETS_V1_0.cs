@@ -1325,10 +1325,13 @@ object MASTERPREVPRESET_CMD_OnChange_7 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 651;
         if ( Functions.TestForTrue  ( ( SAVINGMODE_FB.Value)  ) ) 
             { 
+            // Save mode is cleared before the save is sent, as for screens and auxes.
+            __context__.SourceCodeLine = 652;
+            SAVINGMODE_FB.Value = (ushort) ( 0 ) ; 
             // The save mode property has to be set before the save request, because the request
-            // itself carries no source. The value is written unquoted, as the device literal.
+            // itself carries no source. The value is the mode's name, a JSON string.
             __context__.SourceCodeLine = 653;
-            CMD  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":SAVE_FROM_PRW}"  ) ; 
+            CMD  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":\"SAVE_FROM_PRW\"}"  ) ; 
             __context__.SourceCodeLine = 654;
             SENDTODEVICE (  __context__ , CMD ) ; 
             __context__.SourceCodeLine = 655;
@@ -1372,8 +1375,10 @@ object MASTERPRGPRESET_CMD_OnChange_8 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 670;
         if ( Functions.TestForTrue  ( ( SAVINGMODE_FB.Value)  ) ) 
             { 
+            __context__.SourceCodeLine = 671;
+            SAVINGMODE_FB.Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 672;
-            CMD  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":SAVE_FROM_PRG}"  ) ; 
+            CMD  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":\"SAVE_FROM_PRG\"}"  ) ; 
             __context__.SourceCodeLine = 673;
             SENDTODEVICE (  __context__ , CMD ) ; 
             __context__.SourceCodeLine = 674;
