@@ -10,14 +10,9 @@ namespace Tests
         private readonly DeviceFixture device;
         public AudioModuleTests(DeviceFixture device) { this.device = device; }
 
-        private static string Replace(string path, string value)
-        {
-            return "{\"op\":\"replace\",\"path\":\"" + path + "\",\"value\":" + value + "}";
-        }
-
         private static string[] MuteMessages(string kind, string name, string value)
         {
-            return Enumerable.Range(1, 8).Select(ch => Replace("DeviceObject/audio/" + kind + "/@items/" + name + "/$channel/@items/" + ch + "/control/@props/mute", value)).ToArray();
+            return Enumerable.Range(1, 8).Select(ch => DeviceFixture.Replace("DeviceObject/audio/" + kind + "/@items/" + name + "/$channel/@items/" + ch + "/control/@props/mute", value)).ToArray();
         }
 
         [Fact]
@@ -39,42 +34,35 @@ namespace Tests
             Assert.Equal("DeviceObject/$output/@items/MTVW/audio/control/@props/mode", gets.Last());
         }
 
-        [Fact]
-        public void InputMuteAndUnmuteSetEightChannels()
+        /// <summary>Mute then unmute: eight channel replaces each, and the echo sets the muted feedback.</summary>
+        private void MuteAndUnmute(string kind, string name)
         {
             int mark = device.Count;
-            device.Run("push ZALVETEC IN_ANALOG_2_MUTE_CMD");
-            device.WaitForReceived(mark, MuteMessages("$input", "IN_ANALOG_2", "true"));
-            device.WaitForOutput("ZALVETEC", "IN_ANALOG_2_MUTED_FB", "1");
+            device.Run("push ZALVETEC " + name + "_MUTE_CMD");
+            device.WaitForReceived(mark, MuteMessages(kind, name, "true"));
+            device.WaitForOutput("ZALVETEC", name + "_MUTED_FB", "1");
 
-            device.Run("push ZALVETEC IN_ANALOG_2_UNMUTE_CMD");
-            device.WaitForReceived(mark, MuteMessages("$input", "IN_ANALOG_2", "false"));
-            device.WaitForOutput("ZALVETEC", "IN_ANALOG_2_MUTED_FB", "0");
+            device.Run("push ZALVETEC " + name + "_UNMUTE_CMD");
+            device.WaitForReceived(mark, MuteMessages(kind, name, "false"));
+            device.WaitForOutput("ZALVETEC", name + "_MUTED_FB", "0");
         }
 
         [Fact]
-        public void OutputMuteAndUnmuteSetEightChannels()
-        {
-            int mark = device.Count;
-            device.Run("push ZALVETEC ANALOG_2_MUTE_CMD");
-            device.WaitForReceived(mark, MuteMessages("$output", "ANALOG_2", "true"));
-            device.WaitForOutput("ZALVETEC", "ANALOG_2_MUTED_FB", "1");
+        public void InputMuteAndUnmuteSetEightChannels() { MuteAndUnmute("$input", "IN_ANALOG_2"); }
 
-            device.Run("push ZALVETEC ANALOG_2_UNMUTE_CMD");
-            device.WaitForReceived(mark, MuteMessages("$output", "ANALOG_2", "false"));
-            device.WaitForOutput("ZALVETEC", "ANALOG_2_MUTED_FB", "0");
-        }
+        [Fact]
+        public void OutputMuteAndUnmuteSetEightChannels() { MuteAndUnmute("$output", "ANALOG_2"); }
 
         [Fact]
         public void OutputAudioModeKeepsItsTwoFlagsExclusive()
         {
             int mark = device.Count;
             device.Run("push ZALVETEC VIDEO_OUT_3_MODE_DIRECTROUTING_CMD");
-            device.WaitForReceived(mark, Replace("DeviceObject/$output/@items/3/audio/control/@props/mode", "\"DIRECT_ROUTING\""));
+            device.WaitForReceived(mark, DeviceFixture.Replace("DeviceObject/$output/@items/3/audio/control/@props/mode", "\"DIRECT_ROUTING\""));
             device.WaitForOutput("ZALVETEC", "VIDEO_OUT_3_MODE_DIRECTROUTING_FB", "1");
 
             device.Run("push ZALVETEC VIDEO_OUT_3_MODE_AUTO_CMD");
-            device.WaitForReceived(mark, Replace("DeviceObject/$output/@items/3/audio/control/@props/mode", "\"AUTO\""));
+            device.WaitForReceived(mark, DeviceFixture.Replace("DeviceObject/$output/@items/3/audio/control/@props/mode", "\"AUTO\""));
             device.WaitForOutput("ZALVETEC", "VIDEO_OUT_3_MODE_AUTO_FB", "1");
             Assert.Equal("0", device.Output("ZALVETEC", "VIDEO_OUT_3_MODE_DIRECTROUTING_FB"));
         }
@@ -84,7 +72,7 @@ namespace Tests
         {
             int mark = device.Count;
             device.Run("set ZALVETEC VIDEO_OUT_4_ROUTE_CMD 103");
-            device.WaitForReceived(mark, Replace("DeviceObject/$output/@items/4/audio/control/directRouting/@props/source", "\"IN_DANTE_CH17_24\""));
+            device.WaitForReceived(mark, DeviceFixture.Replace("DeviceObject/$output/@items/4/audio/control/directRouting/@props/source", "\"IN_DANTE_CH17_24\""));
 
             device.DeviceSide("DeviceObject/audio/$output/@items/VIDEO_OUT_4/status/@props/source", "\"IN_DANTE_CH17_24\"");
             device.WaitForOutput("ZALVETEC", "VIDEO_OUT_4_ROUTE_FB", "103");
@@ -97,7 +85,7 @@ namespace Tests
             foreach (int value in new[] { 0, 16, 104, 202, 50, 17, 105, 203 })
                 device.Run("set ZALVETEC VIDEO_OUT_5_ROUTE_CMD " + value);
             device.WaitForReceived(mark, new[] { "NONE", "IN16", "IN_DANTE_CH25_32", "IN_ANALOG_2" }
-                .Select(name => Replace("DeviceObject/$output/@items/5/audio/control/directRouting/@props/source", "\"" + name + "\"")).ToArray());
+                .Select(name => DeviceFixture.Replace("DeviceObject/$output/@items/5/audio/control/directRouting/@props/source", "\"" + name + "\"")).ToArray());
             Assert.Equal(4, device.ReceivedSince(mark).Count(m => m.Contains("/$output/@items/5/")));
             Assert.Equal(4, device.ConsoleText.Substring(console).Split("Audio source not handled").Length - 1);
         }
@@ -119,8 +107,8 @@ namespace Tests
             int mark = device.Count;
             device.Run("set ZALVETEC LINEOUT_AUDIO_CMD[2] 1003");
             device.WaitForReceived(mark,
-                Replace("DeviceObject/audio/$lineOut/@items/2/control/@props/mode", "\"FOLLOW_LIVE_LAYER_CONTENT\""),
-                Replace("DeviceObject/audio/$lineOut/@items/2/control/followLiveLayer/@props/layer", "\"3\""));
+                DeviceFixture.Replace("DeviceObject/audio/$lineOut/@items/2/control/@props/mode", "\"FOLLOW_LIVE_LAYER_CONTENT\""),
+                DeviceFixture.Replace("DeviceObject/audio/$lineOut/@items/2/control/followLiveLayer/@props/layer", "\"3\""));
             device.WaitForOutput("ZALVETEC", "LINEOUT_AUDIO_FB[2]", "1003");
 
             device.Run("set ZALVETEC DANTE_AUDIOGROUP_CMD[4] 1001");
@@ -128,8 +116,8 @@ namespace Tests
 
             device.Run("set ZALVETEC DANTE_AUDIOGROUP_CMD[3] 5");
             device.WaitForReceived(mark,
-                Replace("DeviceObject/audio/dante/$outputGroup/@items/3/control/@props/mode", "\"DIRECT_ROUTING\""),
-                Replace("DeviceObject/audio/dante/$outputGroup/@items/3/control/directRouting/@props/source", "\"IN5\""));
+                DeviceFixture.Replace("DeviceObject/audio/dante/$outputGroup/@items/3/control/@props/mode", "\"DIRECT_ROUTING\""),
+                DeviceFixture.Replace("DeviceObject/audio/dante/$outputGroup/@items/3/control/directRouting/@props/source", "\"IN5\""));
         }
     }
 }

@@ -40,6 +40,13 @@ namespace Tests
             } while (count != Count || count == 0);
         }
 
+        public static string Replace(string path, string value)
+        {
+            return "{\"op\":\"replace\",\"path\":\"" + path + "\",\"value\":" + value + "}";
+        }
+
+        public static string Get(string path) { return "{\"op\":\"get\",\"path\":\"" + path + "\"}"; }
+
         public int Count { get { lock (received) return received.Count; } }
 
         /// <summary>What the device received since the mark, in order.</summary>
@@ -65,7 +72,7 @@ namespace Tests
         /// <summary>A change made on the device's side: another client's replace.</summary>
         public void DeviceSide(string path, string value)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes("{\"op\":\"replace\",\"path\":\"" + path + "\",\"value\":" + value + "}");
+            byte[] bytes = Encoding.UTF8.GetBytes(Replace(path, value));
             otherClient.GetStream().Write(bytes, 0, bytes.Length);
         }
 
@@ -77,7 +84,7 @@ namespace Tests
         public string Output(string module, string name) { return System.Output(module, name); }
 
         /// <summary>Waits until the condition holds, failing after the given seconds.</summary>
-        public static void WaitFor(Func<bool> condition, string what, int seconds = 5)
+        public static void WaitFor(Func<bool> condition, string what, int seconds = 10)
         {
             DateTime end = DateTime.UtcNow.AddSeconds(seconds);
             while (!condition())

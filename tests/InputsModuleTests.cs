@@ -11,11 +11,6 @@ namespace Tests
         private readonly DeviceFixture device;
         public InputsModuleTests(DeviceFixture device) { this.device = device; }
 
-        private static string Replace(string path, string value)
-        {
-            return "{\"op\":\"replace\",\"path\":\"" + path + "\",\"value\":" + value + "}";
-        }
-
         [Fact]
         public void RefreshShowsThePlugInUseAndTheTallies()
         {
@@ -45,7 +40,7 @@ namespace Tests
             string before = device.Output("INPUTS", "HDCP_FB[2]");
             int mark = device.Count, console = device.ConsoleText.Length;
             device.Run("push INPUTS HDCPTOGGLE_CMD[2]");
-            device.WaitForReceived(mark, Replace(Input + "INPUT_2/$plug/@items/1/control/@props/enableHdcp", before == "1" ? "\"NONE\"" : "\"HDCP_1X_ONLY\""));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Input + "INPUT_2/$plug/@items/1/control/@props/enableHdcp", before == "1" ? "\"NONE\"" : "\"HDCP_1X_ONLY\""));
             device.WaitForOutput("INPUTS", "HDCP_FB[2]", before == "1" ? "0" : "1");
 
             device.Run("push INPUTS HDCPTOGGLE_CMD[3]");
@@ -59,7 +54,7 @@ namespace Tests
             int mark = device.Count;
             device.Run("push INPUTS HDCPDEFAULT_CMD[1]");
             device.WaitForReceived(mark, Enumerable.Range(1, 4)
-                .Select(plug => Replace(Input + "INPUT_1/$plug/@items/" + plug + "/control/@props/enableHdcp", "\"DEFAULT\"")).ToArray());
+                .Select(plug => DeviceFixture.Replace(Input + "INPUT_1/$plug/@items/" + plug + "/control/@props/enableHdcp", "\"DEFAULT\"")).ToArray());
         }
 
         [Fact]

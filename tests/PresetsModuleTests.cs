@@ -11,13 +11,6 @@ namespace Tests
         private readonly DeviceFixture device;
         public PresetsModuleTests(DeviceFixture device) { this.device = device; }
 
-        private static string Replace(string path, string value)
-        {
-            return "{\"op\":\"replace\",\"path\":\"" + path + "\",\"value\":" + value + "}";
-        }
-
-        private static string Get(string path) { return "{\"op\":\"get\",\"path\":\"" + path + "\"}"; }
-
         [Fact]
         public void RefreshShowsTheMemoriesAndWhatEachScreenHolds()
         {
@@ -47,11 +40,11 @@ namespace Tests
         {
             int mark = device.Count;
             device.Run("set PRESETS SCREENPREVPRESET_CMD[2] 3");
-            device.WaitForReceived(mark, Replace(Preset + "bank/control/load/$slot/@items/13/$screen/@items/2/$preset/@items/PREVIEW/@props/xRequest", "true"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "bank/control/load/$slot/@items/13/$screen/@items/2/$preset/@items/PREVIEW/@props/xRequest", "true"));
             device.WaitForOutput("PRESETS", "SCREENPREVPRESET_FB[2]", "13");
 
             device.Run("set PRESETS AUXPRGPRESET_CMD[2] 1");
-            device.WaitForReceived(mark, Replace(Preset + "auxBank/control/load/$slot/@items/11/$auxiliaryScreen/@items/2/$preset/@items/PROGRAM/@props/xRequest", "true"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "auxBank/control/load/$slot/@items/11/$auxiliaryScreen/@items/2/$preset/@items/PROGRAM/@props/xRequest", "true"));
             device.WaitForOutput("PRESETS", "AUXPROGRAMPRESET_FB[2]", "11");
 
             int console = device.ConsoleText.Length, count = device.Count;
@@ -67,11 +60,11 @@ namespace Tests
             device.WaitForOutput("PRESETS", "SAVINGMODE_FB", "1");
             int mark = device.Count;
             device.Run("set PRESETS AUXPREVPRESET_CMD[3] 4");
-            device.WaitForReceived(mark, Replace(Preset + "auxBank/control/save/$auxiliaryScreen/@items/3/$preset/@items/PREVIEW/$slot/@items/14/@props/xRequest", "true"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "auxBank/control/save/$auxiliaryScreen/@items/3/$preset/@items/PREVIEW/$slot/@items/14/@props/xRequest", "true"));
             Assert.Equal("0", device.Output("PRESETS", "SAVINGMODE_FB"));
 
             device.Run("set PRESETS AUXPREVPRESET_CMD[3] 5");
-            device.WaitForReceived(mark, Replace(Preset + "auxBank/control/load/$slot/@items/15/$auxiliaryScreen/@items/3/$preset/@items/PREVIEW/@props/xRequest", "true"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "auxBank/control/load/$slot/@items/15/$auxiliaryScreen/@items/3/$preset/@items/PREVIEW/@props/xRequest", "true"));
         }
 
         [Fact]
@@ -79,25 +72,25 @@ namespace Tests
         {
             int mark = device.Count;
             device.Run("set PRESETS MASTERPRGPRESET_CMD[1] 3");
-            device.WaitForReceived(mark, Replace(Preset + "masterBank/control/load/$slot/@items/3/$preset/@items/PROGRAM/@props/xRequest", "true"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "masterBank/control/load/$slot/@items/3/$preset/@items/PROGRAM/@props/xRequest", "true"));
             device.WaitForOutput("PRESETS", "MASTERPROGRAMPRESET_FB[1]", "3");
 
             device.Run("push PRESETS SAVEPRESET_CMD");
             device.Run("set PRESETS MASTERPREVPRESET_CMD[1] 4");
             device.WaitForReceived(mark,
-                Replace(Preset + "masterBank/control/save/@props/mode", "\"SAVE_FROM_PRW\""),
-                Replace(Preset + "masterBank/control/save/$slot/@items/4/@props/xRequest", "true"));
+                DeviceFixture.Replace(Preset + "masterBank/control/save/@props/mode", "\"SAVE_FROM_PRW\""),
+                DeviceFixture.Replace(Preset + "masterBank/control/save/$slot/@items/4/@props/xRequest", "true"));
             Assert.Equal("0", device.Output("PRESETS", "SAVINGMODE_FB"));
 
             device.Run("push PRESETS SAVEPRESET_CMD");
             device.Run("set PRESETS MASTERPRGPRESET_CMD[1] 5");
             device.WaitForReceived(mark,
-                Replace(Preset + "masterBank/control/save/@props/mode", "\"SAVE_FROM_PRG\""),
-                Replace(Preset + "masterBank/control/save/$slot/@items/5/@props/xRequest", "true"));
+                DeviceFixture.Replace(Preset + "masterBank/control/save/@props/mode", "\"SAVE_FROM_PRG\""),
+                DeviceFixture.Replace(Preset + "masterBank/control/save/$slot/@items/5/@props/xRequest", "true"));
             Assert.Equal("0", device.Output("PRESETS", "SAVINGMODE_FB"));
 
             device.Run("set PRESETS MASTERPREVPRESET_CMD[1] 6");
-            device.WaitForReceived(mark, Replace(Preset + "masterBank/control/load/$slot/@items/6/$preset/@items/PREVIEW/@props/xRequest", "true"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "masterBank/control/load/$slot/@items/6/$preset/@items/PREVIEW/@props/xRequest", "true"));
             device.WaitForOutput("PRESETS", "MASTERPREVIEWPRESET_FB[1]", "6");
         }
 
@@ -108,9 +101,9 @@ namespace Tests
             device.Run("set PRESETS MASTERPREVPRESET_CMD[1] 1");
             device.Run("push PRESETS TAKEMASTERPRESET_CMD");
             string slot = Preset + "masterBank/$slot/@items/1/status/";
-            device.WaitForReceived(mark, Get(slot + "@props/isShadow"), Get(slot + "@props/screenFilter"), Get(slot + "@props/auxFilter"));
+            device.WaitForReceived(mark, DeviceFixture.Get(slot + "@props/isShadow"), DeviceFixture.Get(slot + "@props/screenFilter"), DeviceFixture.Get(slot + "@props/auxFilter"));
             string[] takes = { "$screen/@items/1", "$screen/@items/2", "$auxiliaryScreen/@items/1" };
-            DeviceFixture.WaitFor(() => takes.All(t => device.ReceivedSince(mark).Contains(Replace("DeviceObject/transition/" + t + "/control/@props/xTake", "true"))), "the takes");
+            DeviceFixture.WaitFor(() => takes.All(t => device.ReceivedSince(mark).Contains(DeviceFixture.Replace("DeviceObject/transition/" + t + "/control/@props/xTake", "true"))), "the takes");
             Assert.Equal(3, device.ReceivedSince(mark).Count(m => m.Contains("xTake")));
         }
     }

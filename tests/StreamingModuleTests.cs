@@ -12,17 +12,12 @@ namespace Tests
         private readonly DeviceFixture device;
         public StreamingModuleTests(DeviceFixture device) { this.device = device; }
 
-        private static string Replace(string path, string value)
-        {
-            return "{\"op\":\"replace\",\"path\":\"" + path + "\",\"value\":" + value + "}";
-        }
-
         /// <summary>Pushes the input, waits for the device to receive the replace and for the output.</summary>
         private void Command(string line, string path, string value, string output, string feedback = "1")
         {
             int mark = device.Count;
             device.Run(line);
-            device.WaitForReceived(mark, Replace(path, value));
+            device.WaitForReceived(mark, DeviceFixture.Replace(path, value));
             if (output != null)
                 device.WaitForOutput("STREAMING", output, feedback);
         }
@@ -132,7 +127,7 @@ namespace Tests
 
             int console = device.ConsoleText.Length;
             device.DeviceSide(Status + "@props/status", "\"ERROR_NO_INTERNET\"");
-            device.WaitForReceived(mark, Replace(Control + "@props/start", "false"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Control + "@props/start", "false"));
             Assert.Contains("Stream-Error: No Internet connection", device.ConsoleText.Substring(console));
             Assert.Equal("0", device.Output("STREAMING", "STREAMINGISACTIVE_FB"));
         }
@@ -144,7 +139,7 @@ namespace Tests
             device.WaitForOutput("STREAMING", "STATUS_HDCPWARNING_FB", "1");
             int mark = device.Count;
             device.DeviceSide(Status + "video/@props/bitrate", "3000");
-            device.WaitForReceived(mark, Replace(Status + "video/@props/bitrate", "3000"));
+            device.WaitForReceived(mark, DeviceFixture.Replace(Status + "video/@props/bitrate", "3000"));
             System.Threading.Thread.Sleep(200);
             Assert.Equal("1", device.Output("STREAMING", "STATUS_HDCPWARNING_FB"));
             device.DeviceSide(Status + "video/@props/hdcpWarning", "false");
