@@ -77,10 +77,7 @@ namespace Example
                 return value is SplusSignal ? value : null;
             if (!name.EndsWith("]") || !int.TryParse(name.Substring(bracket + 1, name.Length - bracket - 2), out int index))
                 return null;
-            PropertyInfo count = isArray(value) ? value.GetType().GetProperty("Count") : null;
-            if (count == null || index < 1 || index > (int)count.GetValue(value))
-                return null;
-            return value.GetType().GetProperty("Item", new[] { typeof(int) }).GetValue(value, new object[] { index });
+            return value is ISignalArray array && index >= 1 && index <= array.Count ? array.Element(index) : null;
         }
 
         /// <summary>The output's current value as text.</summary>
@@ -90,11 +87,6 @@ namespace Example
             return signal is DigitalOutput d ? d.Value.ToString() : signal is AnalogOutput a ? a.Value.ToString() : signal?.ToString();
         }
 
-        private static bool isArray(object value)
-        {
-            return value != null && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(InOutArray<>);
-        }
-
         private void nameOutputs(SplusObject module)
         {
             foreach (FieldInfo field in module.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
@@ -102,11 +94,11 @@ namespace Example
                 object value = field.GetValue(module);
                 if (value is DigitalOutput || value is AnalogOutput || value is StringOutput)
                     outputNames[(SplusSignal)value] = field.Name;
-                if (!isArray(value))
+                if (!(value is ISignalArray array))
                     continue;
-                for (int i = 1; i <= (int)value.GetType().GetProperty("Count").GetValue(value); i++)
-                    if (Signal(module, field.Name + "[" + i + "]") is SplusSignal element && !(element is DigitalInput || element is AnalogInput))
-                        outputNames[element] = field.Name + "[" + i + "]";
+                for (int i = 1; i <= array.Count; i++)
+                    if (!(array.Element(i) is DigitalInput || array.Element(i) is AnalogInput))
+                        outputNames[array.Element(i)] = field.Name + "[" + i + "]";
             }
         }
 

@@ -139,12 +139,20 @@ namespace Crestron.Logos.SplusObjects
         public UShortParameter(uint number, SplusObject owner) : base(number, number, owner) { }
     }
 
+    /// <summary>Host side: any signal array, element by 1-based index.</summary>
+    public interface ISignalArray
+    {
+        int Count { get; }
+        SplusSignal Element(int index);
+    }
+
     /// <summary>A 1-based array of signals.</summary>
-    public class InOutArray<T> where T : class
+    public class InOutArray<T> : ISignalArray where T : SplusSignal
     {
         private readonly T[] items;
         public InOutArray(int count, SplusObject owner) { items = new T[count + 1]; }
         public int Count { get { return items.Length - 1; } }
+        public SplusSignal Element(int index) { return items[index]; }
         public T this[int index] { get { return items[index]; } set { items[index] = value; } }
         public T this[uint index] { get { return items[index]; } set { items[index] = value; } }
     }
