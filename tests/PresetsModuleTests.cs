@@ -47,10 +47,13 @@ namespace Tests
             device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "auxBank/control/load/$slot/@items/11/$auxiliaryScreen/@items/2/$preset/@items/PROGRAM/@props/xRequest", "true"));
             device.WaitForOutput("PRESETS", "AUXPROGRAMPRESET_FB[2]", "11");
 
-            int console = device.ConsoleText.Length, count = device.Count;
-            device.Run("set PRESETS SCREENPRGPRESET_CMD[2] 101");
-            Assert.Contains("Preset is not available", device.ConsoleText.Substring(console));
-            Assert.Equal(count, device.Count);
+            foreach (string outside in new[] { "101", "0" })
+            {
+                int console = device.ConsoleText.Length, count = device.Count;
+                device.Run("set PRESETS SCREENPRGPRESET_CMD[2] " + outside);
+                Assert.Contains("Preset is not available", device.ConsoleText.Substring(console));
+                Assert.Equal(count, device.Count);
+            }
         }
 
         [Fact]
@@ -65,6 +68,13 @@ namespace Tests
 
             device.Run("set PRESETS AUXPREVPRESET_CMD[3] 5");
             device.WaitForReceived(mark, DeviceFixture.Replace(Preset + "auxBank/control/load/$slot/@items/15/$auxiliaryScreen/@items/3/$preset/@items/PREVIEW/@props/xRequest", "true"));
+
+            device.Run("push PRESETS SAVEPRESET_CMD");
+            device.WaitForOutput("PRESETS", "SAVINGMODE_FB", "1");
+            int console = device.ConsoleText.Length, count = device.Count;
+            device.Run("set PRESETS SCREENPREVPRESET_CMD[4] 0");
+            Assert.Contains("Preset is not available", device.ConsoleText.Substring(console));
+            Assert.Equal(count, device.Count);
         }
 
         [Fact]

@@ -602,12 +602,12 @@ namespace UserModule_GALTENIX_PRESETS_V1_0
                 // anywhere in the first element, so "$auxiliaryScreen" matches.
                 BIT = (ushort) ( Functions.Not( Functions.Find( "aux" , RESP.dataElts[ 0 ] ) ) ) ; 
                 __context__.SourceCodeLine = 365;
-                // Index 0 is rejected because the position lists are used 1-based. Indexes above 4
-                // are not rejected, and the lists have only 5 entries.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( INDEX == 0 ) )  ) ) 
+                // Index 0 is rejected because the position lists are used 1-based, and indexes
+                // above 4 because the lists have only 5 entries.
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( INDEX == 0 ) ) || Functions.TestForTrue ( Functions.BoolToInt ( INDEX > 4 ) ) ) ) )  ) 
                     { 
                     __context__.SourceCodeLine = 367;
-                    WARN (  __context__ , "Tbar state index is 0", RESP.frame ) ; 
+                    WARN (  __context__ , "Tbar state index is out of range", RESP.frame ) ; 
                     __context__.SourceCodeLine = 368;
                     return;
                     } 
@@ -896,9 +896,9 @@ namespace UserModule_GALTENIX_PRESETS_V1_0
             
             
             __context__.SourceCodeLine = 491;
-            // Only the upper bound is checked here. The lower bound always holds for panel input,
-            // because a value of 0 plus the offset still points at the offset slot itself.
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ) )  ) ) 
+            // Both bounds of this module's window are checked: a panel value of 0 plus the offset
+            // points at the offset slot itself, which lies outside the window.
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( PRESETINDEX <= SCREENAUXPRESETOFFSET.Value ) ) || Functions.TestForTrue ( Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ) ) ) ) )  ) 
                 { 
                 __context__.SourceCodeLine = 493;
                 ERR (  __context__ , "Preset is not available", "") ; 
@@ -935,7 +935,7 @@ namespace UserModule_GALTENIX_PRESETS_V1_0
             
             
             __context__.SourceCodeLine = 506;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ) )  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( PRESETINDEX <= SCREENAUXPRESETOFFSET.Value ) ) || Functions.TestForTrue ( Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ) ) ) ) )  ) 
                 { 
                 __context__.SourceCodeLine = 508;
                 ERR (  __context__ , "Preset is not available", "") ; 
