@@ -48,12 +48,16 @@ namespace Tests
             device.WaitForOutput("PRESETS", "AUXPROGRAMPRESET_FB[2]", "11");
 
             foreach (string outside in new[] { "101", "0" })
-            {
-                int console = device.ConsoleText.Length, count = device.Count;
-                device.Run("set PRESETS SCREENPRGPRESET_CMD[2] " + outside);
-                Assert.Contains("Preset is not available", device.ConsoleText.Substring(console));
-                Assert.Equal(count, device.Count);
-            }
+                Refused("set PRESETS SCREENPRGPRESET_CMD[2] " + outside);
+        }
+
+        /// <summary>The line shows the module's error and sends the device nothing.</summary>
+        private void Refused(string line)
+        {
+            int console = device.ConsoleText.Length, count = device.Count;
+            device.Run(line);
+            Assert.Contains("Preset is not available", device.ConsoleText.Substring(console));
+            Assert.Equal(count, device.Count);
         }
 
         [Fact]
@@ -71,10 +75,7 @@ namespace Tests
 
             device.Run("push PRESETS SAVEPRESET_CMD");
             device.WaitForOutput("PRESETS", "SAVINGMODE_FB", "1");
-            int console = device.ConsoleText.Length, count = device.Count;
-            device.Run("set PRESETS SCREENPREVPRESET_CMD[4] 0");
-            Assert.Contains("Preset is not available", device.ConsoleText.Substring(console));
-            Assert.Equal(count, device.Count);
+            Refused("set PRESETS SCREENPREVPRESET_CMD[4] 0");
         }
 
         [Fact]
