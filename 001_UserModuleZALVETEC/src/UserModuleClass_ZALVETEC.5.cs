@@ -81,17 +81,17 @@ namespace UserModule_ZALVETEC
         {
             // The event argument is always SignalEventArgs for these signal handlers; the cast
             // would throw for any other type before the try block is entered.
-            Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+            Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
             try
             {
-                Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+                Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 904;
                 REFRESHINFOSFN ( __context__ ) ; 
                 
             
             }
             catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-            finally { ObjectFinallyHandler(__eI__); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             // Handlers return this object as their result whatever the outcome.
             return this;
             
@@ -105,10 +105,10 @@ namespace UserModule_ZALVETEC
     /// </summary>
     private object IN1_SDI_EMBEDDED_MUTE_CMD_OnPush_1 ( object __EventInfo__ )
     {
-        Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
         {
-            Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+            Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             __context__.SourceCodeLine = 908;
             // The mute flag is passed as the text "true" rather than a boolean, matching what
             // SETINPUTMUTE expects to place in the command.
@@ -117,204 +117,204 @@ namespace UserModule_ZALVETEC
         
         }
         catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-        finally { ObjectFinallyHandler(__eI__); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
     
 private object IN1_HDMI_EMBEDDED_MUTE_CMD_OnPush_2 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 909;
         SETINPUTMUTE (  __context__ , "IN1_HDMI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN2_SDI_EMBEDDED_MUTE_CMD_OnPush_3 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 910;
         SETINPUTMUTE (  __context__ , "IN2_SDI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN2_HDMI_EMBEDDED_MUTE_CMD_OnPush_4 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 911;
         SETINPUTMUTE (  __context__ , "IN2_HDMI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN3_SDI_EMBEDDED_MUTE_CMD_OnPush_5 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 912;
         SETINPUTMUTE (  __context__ , "IN3_SDI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN4_SDI_EMBEDDED_MUTE_CMD_OnPush_6 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 913;
         SETINPUTMUTE (  __context__ , "IN4_SDI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN5_HDMI_EMBEDDED_MUTE_CMD_OnPush_7 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 914;
         SETINPUTMUTE (  __context__ , "IN5_HDMI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN6_HDMI_EMBEDDED_MUTE_CMD_OnPush_8 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 915;
         SETINPUTMUTE (  __context__ , "IN6_HDMI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN7_HDMI_EMBEDDED_MUTE_CMD_OnPush_9 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 916;
         SETINPUTMUTE (  __context__ , "IN7_HDMI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN8_HDMI_EMBEDDED_MUTE_CMD_OnPush_10 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 917;
         SETINPUTMUTE (  __context__ , "IN8_HDMI_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN9_DP_EMBEDDED_MUTE_CMD_OnPush_11 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 918;
         SETINPUTMUTE (  __context__ , "IN9_DP_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN10_DP_EMBEDDED_MUTE_CMD_OnPush_12 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 919;
         SETINPUTMUTE (  __context__ , "IN10_DP_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN11_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_13 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 920;
         // The device name for the active plug inputs is written with an underscore between ACTIVE
         // and PLUG, unlike the handler name, so the two must not be assumed to match.
@@ -323,92 +323,92 @@ private object IN11_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_13 ( object __EventInfo_
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN12_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_14 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 921;
         SETINPUTMUTE (  __context__ , "IN12_ACTIVE_PLUG_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN13_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_15 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 922;
         SETINPUTMUTE (  __context__ , "IN13_ACTIVE_PLUG_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN14_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_16 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 923;
         SETINPUTMUTE (  __context__ , "IN14_ACTIVE_PLUG_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN15_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_17 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 924;
         SETINPUTMUTE (  __context__ , "IN15_ACTIVE_PLUG_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN16_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_18 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 925;
         SETINPUTMUTE (  __context__ , "IN16_ACTIVE_PLUG_EMBEDDED", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -419,68 +419,68 @@ private object IN16_ACTIVEPLUG_EMBEDDED_MUTE_CMD_OnPush_18 ( object __EventInfo_
 /// </summary>
 private object IN_DANTE_CH1_8_MUTE_CMD_OnPush_19 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 926;
         SETINPUTMUTE (  __context__ , "IN_DANTE_CH1_8", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN_DANTE_CH9_16_MUTE_CMD_OnPush_20 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 927;
         SETINPUTMUTE (  __context__ , "IN_DANTE_CH9_16", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN_DANTE_CH17_24_MUTE_CMD_OnPush_21 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 928;
         SETINPUTMUTE (  __context__ , "IN_DANTE_CH17_24", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN_DANTE_CH25_32_MUTE_CMD_OnPush_22 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 929;
         SETINPUTMUTE (  __context__ , "IN_DANTE_CH25_32", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -490,34 +490,34 @@ private object IN_DANTE_CH25_32_MUTE_CMD_OnPush_22 ( object __EventInfo__ )
 /// </summary>
 private object IN_ANALOG_1_MUTE_CMD_OnPush_23 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 930;
         SETINPUTMUTE (  __context__ , "IN_ANALOG_1", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN_ANALOG_2_MUTE_CMD_OnPush_24 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 931;
         SETINPUTMUTE (  __context__ , "IN_ANALOG_2", "true") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -528,10 +528,10 @@ private object IN_ANALOG_2_MUTE_CMD_OnPush_24 ( object __EventInfo__ )
 /// </summary>
 private object IN1_SDI_EMBEDDED_UNMUTE_CMD_OnPush_25 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 933;
         // The text "false" clears the mute on the device; any other spelling is passed through
         // unchanged.
@@ -540,204 +540,204 @@ private object IN1_SDI_EMBEDDED_UNMUTE_CMD_OnPush_25 ( object __EventInfo__ )
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN1_HDMI_EMBEDDED_UNMUTE_CMD_OnPush_26 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 934;
         SETINPUTMUTE (  __context__ , "IN1_HDMI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN2_SDI_EMBEDDED_UNMUTE_CMD_OnPush_27 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 935;
         SETINPUTMUTE (  __context__ , "IN2_SDI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN2_HDMI_EMBEDDED_UNMUTE_CMD_OnPush_28 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 936;
         SETINPUTMUTE (  __context__ , "IN2_HDMI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN3_SDI_EMBEDDED_UNMUTE_CMD_OnPush_29 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 937;
         SETINPUTMUTE (  __context__ , "IN3_SDI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN4_SDI_EMBEDDED_UNMUTE_CMD_OnPush_30 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 938;
         SETINPUTMUTE (  __context__ , "IN4_SDI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN5_HDMI_EMBEDDED_UNMUTE_CMD_OnPush_31 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 939;
         SETINPUTMUTE (  __context__ , "IN5_HDMI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN6_HDMI_EMBEDDED_UNMUTE_CMD_OnPush_32 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 940;
         SETINPUTMUTE (  __context__ , "IN6_HDMI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN7_HDMI_EMBEDDED_UNMUTE_CMD_OnPush_33 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 941;
         SETINPUTMUTE (  __context__ , "IN7_HDMI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN8_HDMI_EMBEDDED_UNMUTE_CMD_OnPush_34 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 942;
         SETINPUTMUTE (  __context__ , "IN8_HDMI_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN9_DP_EMBEDDED_UNMUTE_CMD_OnPush_35 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 943;
         SETINPUTMUTE (  __context__ , "IN9_DP_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN10_DP_EMBEDDED_UNMUTE_CMD_OnPush_36 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 944;
         SETINPUTMUTE (  __context__ , "IN10_DP_EMBEDDED", "false") ; 
         
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
 
 private object IN11_ACTIVEPLUG_EMBEDDED_UNMUTE_CMD_OnPush_37 ( object __EventInfo__ )
 {
-    Crestron.Logos.SplusObjects.SignalEventArgs __eI__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
     try
     {
-        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__eI__);
+        Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 945;
         // The same underscored ACTIVE_PLUG spelling as in the mute handler is needed here so mute
         // and unmute address the same input.
@@ -746,7 +746,7 @@ private object IN11_ACTIVEPLUG_EMBEDDED_UNMUTE_CMD_OnPush_37 ( object __EventInf
     
     }
     catch(System.Exception __e__) { ObjectCatchHandler(__e__); }
-    finally { ObjectFinallyHandler(__eI__); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }

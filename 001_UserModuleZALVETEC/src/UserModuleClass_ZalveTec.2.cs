@@ -371,7 +371,7 @@ private ushort GETDIRECTROUTINGAUDIOVALFROMNAME( SplusExecutionContext __context
 /// </summary>
 public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
     { 
-    ushort ADS = 0;
+    ushort _VAL = 0;
     try
     {
         // Runs on a library thread, not from a SIMPL+ event. The context is obtained here, and
@@ -380,8 +380,8 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
         SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
         __context__.SourceCodeLine = 437;
         // isValueTrue turns the device's textual value into the number written to the feedback
-        // output. The same ADS value is used for whichever input matches below.
-        ADS = (ushort) ( libAnalogway.AnalogwayInterface.isValueTrue( ((object)RESP .value).ToString() ) ) ; 
+        // output. The same _VAL value is used for whichever input matches below.
+        _VAL = (ushort) ( libAnalogway.AnalogwayInterface.isValueTrue( RESP .value.ToString() ) ) ; 
         __context__.SourceCodeLine = 439;
         // Matching uses substring Find, not equality. Each pattern carries its full suffix, so
         // IN1_SDI_EMBEDDED is not found inside names such as IN10_DP_EMBEDDED or
@@ -389,7 +389,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
         if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_SDI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
             { 
             __context__.SourceCodeLine = 440;
-            IN1_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+            IN1_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
             } 
         
         else 
@@ -398,7 +398,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
             if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_HDMI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 442;
-                IN1_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                IN1_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                 } 
             
             else 
@@ -407,7 +407,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_SDI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 444;
-                    IN2_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                    IN2_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                     } 
                 
                 else 
@@ -416,7 +416,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_HDMI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 446;
-                        IN2_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                        IN2_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                         } 
                     
                     else 
@@ -425,7 +425,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN3_SDI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                             { 
                             __context__.SourceCodeLine = 448;
-                            IN3_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                            IN3_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                             } 
                         
                         else 
@@ -434,7 +434,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN4_SDI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 450;
-                                IN4_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                IN4_SDI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                 } 
                             
                             else 
@@ -443,7 +443,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN5_HDMI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 452;
-                                    IN5_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                    IN5_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                     } 
                                 
                                 else 
@@ -452,7 +452,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN6_HDMI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 454;
-                                        IN6_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                        IN6_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                         } 
                                     
                                     else 
@@ -461,7 +461,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN7_HDMI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 456;
-                                            IN7_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                            IN7_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                             } 
                                         
                                         else 
@@ -470,7 +470,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN8_HDMI_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 458;
-                                                IN8_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                IN8_HDMI_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                 } 
                                             
                                             else 
@@ -479,7 +479,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN9_DP_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 460;
-                                                    IN9_DP_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                    IN9_DP_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                     } 
                                                 
                                                 else 
@@ -488,7 +488,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN10_DP_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 462;
-                                                        IN10_DP_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                        IN10_DP_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                         } 
                                                     
                                                     else 
@@ -501,7 +501,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN11_ACTIVE_PLUG_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 464;
-                                                            IN11_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                            IN11_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                             } 
                                                         
                                                         else 
@@ -510,7 +510,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN12_ACTIVE_PLUG_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 466;
-                                                                IN12_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                IN12_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                 } 
                                                             
                                                             else 
@@ -519,7 +519,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN13_ACTIVE_PLUG_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 468;
-                                                                    IN13_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                    IN13_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                     } 
                                                                 
                                                                 else 
@@ -528,7 +528,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN14_ACTIVE_PLUG_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                         { 
                                                                         __context__.SourceCodeLine = 470;
-                                                                        IN14_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                        IN14_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                         } 
                                                                     
                                                                     else 
@@ -537,7 +537,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN15_ACTIVE_PLUG_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                             { 
                                                                             __context__.SourceCodeLine = 472;
-                                                                            IN15_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                            IN15_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                             } 
                                                                         
                                                                         else 
@@ -546,7 +546,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN16_ACTIVE_PLUG_EMBEDDED" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                                 { 
                                                                                 __context__.SourceCodeLine = 474;
-                                                                                IN16_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                                IN16_ACTIVEPLUG_EMBEDDED_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                                 } 
                                                                             
                                                                             else 
@@ -559,7 +559,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH1_8" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                                     { 
                                                                                     __context__.SourceCodeLine = 476;
-                                                                                    IN_DANTE_CH1_8_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                                    IN_DANTE_CH1_8_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                                     } 
                                                                                 
                                                                                 else 
@@ -568,7 +568,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH9_16" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                                         { 
                                                                                         __context__.SourceCodeLine = 478;
-                                                                                        IN_DANTE_CH9_16_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                                        IN_DANTE_CH9_16_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                                         } 
                                                                                     
                                                                                     else 
@@ -577,7 +577,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH17_24" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                                             { 
                                                                                             __context__.SourceCodeLine = 480;
-                                                                                            IN_DANTE_CH17_24_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                                            IN_DANTE_CH17_24_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                                             } 
                                                                                         
                                                                                         else 
@@ -586,7 +586,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH25_32" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                                                 { 
                                                                                                 __context__.SourceCodeLine = 482;
-                                                                                                IN_DANTE_CH25_32_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                                                IN_DANTE_CH25_32_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                                                 } 
                                                                                             
                                                                                             else 
@@ -595,7 +595,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_1" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                                                     { 
                                                                                                     __context__.SourceCodeLine = 484;
-                                                                                                    IN_ANALOG_1_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                                                    IN_ANALOG_1_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                                                     } 
                                                                                                 
                                                                                                 else 
@@ -607,7 +607,7 @@ public void INPUTAVAILABLECALLBACK ( libAnalogway.ResponseStruct RESP )
                                                                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_2" , (CrestronString)RESP .dataElts[ 0 ] ))  ) ) 
                                                                                                         {
                                                                                                         __context__.SourceCodeLine = 486;
-                                                                                                        IN_ANALOG_2_AVAILABLE_FB  .Value = (ushort) ( ADS ) ; 
+                                                                                                        IN_ANALOG_2_AVAILABLE_FB  .Value = (ushort) ( _VAL ) ; 
                                                                                                         }
                                                                                                     
                                                                                                     }

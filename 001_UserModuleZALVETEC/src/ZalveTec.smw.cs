@@ -15,10 +15,10 @@ namespace UserModule_ZALVETEC
             { 
             // Like every handler here, it runs inside try/finally so that ObjectFinallyHandler
             // always closes the event, even when the command throws.
-            Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+            Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
             try
             {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             __context__.SourceCodeLine = 990;
             SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "3") , (CrestronString)( "AUTO") ) ; 
             
@@ -27,7 +27,7 @@ namespace UserModule_ZALVETEC
             catch(Exception __splus_exception_to_catch__)
                 { ObjectCatchHandler(__splus_exception_to_catch__); }
             finally
-                { ObjectFinallyHandler(__h__); }
+                { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -35,10 +35,10 @@ namespace UserModule_ZALVETEC
     object VIDEO_OUT_4_MODE_AUTO_CMD_OnPush_80 ( Object __EventInfo__ )
     
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
         try
         {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 991;
         SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "4") , (CrestronString)( "AUTO") ) ; 
         
@@ -47,7 +47,7 @@ namespace UserModule_ZALVETEC
         catch(Exception __splus_exception_to_catch__)
             { ObjectCatchHandler(__splus_exception_to_catch__); }
         finally
-            { ObjectFinallyHandler(__h__); }
+            { ObjectFinallyHandler(__SignalEventArg__); }
         return this;
         
     }
@@ -55,10 +55,10 @@ namespace UserModule_ZALVETEC
 object VIDEO_OUT_5_MODE_AUTO_CMD_OnPush_81 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 992;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "5") , (CrestronString)( "AUTO") ) ; 
     
@@ -67,7 +67,7 @@ object VIDEO_OUT_5_MODE_AUTO_CMD_OnPush_81 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -75,10 +75,10 @@ object VIDEO_OUT_5_MODE_AUTO_CMD_OnPush_81 ( Object __EventInfo__ )
 object VIDEO_OUT_6_MODE_AUTO_CMD_OnPush_82 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 993;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "6") , (CrestronString)( "AUTO") ) ; 
     
@@ -87,7 +87,7 @@ object VIDEO_OUT_6_MODE_AUTO_CMD_OnPush_82 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -95,10 +95,10 @@ object VIDEO_OUT_6_MODE_AUTO_CMD_OnPush_82 ( Object __EventInfo__ )
 object VIDEO_MULTIVIEWER_MODE_AUTO_CMD_OnPush_83 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 994;
     // The multiviewer is the only output addressed by name rather than by number in the mode
     // commands.
@@ -109,7 +109,7 @@ object VIDEO_MULTIVIEWER_MODE_AUTO_CMD_OnPush_83 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -117,10 +117,10 @@ object VIDEO_MULTIVIEWER_MODE_AUTO_CMD_OnPush_83 ( Object __EventInfo__ )
 object VIDEO_OUT_1_MODE_DIRECTROUTING_CMD_OnPush_84 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 997;
     // Direct routing is requested with the literal "DIRECT_ROUTING"; the automatic handlers send
     // "AUTO" for the same outputs.
@@ -131,7 +131,7 @@ object VIDEO_OUT_1_MODE_DIRECTROUTING_CMD_OnPush_84 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -139,10 +139,10 @@ object VIDEO_OUT_1_MODE_DIRECTROUTING_CMD_OnPush_84 ( Object __EventInfo__ )
 object VIDEO_OUT_2_MODE_DIRECTROUTING_CMD_OnPush_85 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 998;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "2") , (CrestronString)( "DIRECT_ROUTING") ) ; 
     
@@ -151,7 +151,7 @@ object VIDEO_OUT_2_MODE_DIRECTROUTING_CMD_OnPush_85 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -159,10 +159,10 @@ object VIDEO_OUT_2_MODE_DIRECTROUTING_CMD_OnPush_85 ( Object __EventInfo__ )
 object VIDEO_OUT_3_MODE_DIRECTROUTING_CMD_OnPush_86 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 999;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "3") , (CrestronString)( "DIRECT_ROUTING") ) ; 
     
@@ -171,7 +171,7 @@ object VIDEO_OUT_3_MODE_DIRECTROUTING_CMD_OnPush_86 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -179,10 +179,10 @@ object VIDEO_OUT_3_MODE_DIRECTROUTING_CMD_OnPush_86 ( Object __EventInfo__ )
 object VIDEO_OUT_4_MODE_DIRECTROUTING_CMD_OnPush_87 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1000;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "4") , (CrestronString)( "DIRECT_ROUTING") ) ; 
     
@@ -191,7 +191,7 @@ object VIDEO_OUT_4_MODE_DIRECTROUTING_CMD_OnPush_87 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -199,10 +199,10 @@ object VIDEO_OUT_4_MODE_DIRECTROUTING_CMD_OnPush_87 ( Object __EventInfo__ )
 object VIDEO_OUT_5_MODE_DIRECTROUTING_CMD_OnPush_88 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1001;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "5") , (CrestronString)( "DIRECT_ROUTING") ) ; 
     
@@ -211,7 +211,7 @@ object VIDEO_OUT_5_MODE_DIRECTROUTING_CMD_OnPush_88 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -219,10 +219,10 @@ object VIDEO_OUT_5_MODE_DIRECTROUTING_CMD_OnPush_88 ( Object __EventInfo__ )
 object VIDEO_OUT_6_MODE_DIRECTROUTING_CMD_OnPush_89 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1002;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "6") , (CrestronString)( "DIRECT_ROUTING") ) ; 
     
@@ -231,7 +231,7 @@ object VIDEO_OUT_6_MODE_DIRECTROUTING_CMD_OnPush_89 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -239,10 +239,10 @@ object VIDEO_OUT_6_MODE_DIRECTROUTING_CMD_OnPush_89 ( Object __EventInfo__ )
 object VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_CMD_OnPush_90 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1003;
     SETOUTPUTAUDIOMODE( __context__, (CrestronString)( "MTVW") , (CrestronString)( "DIRECT_ROUTING") ) ; 
     
@@ -251,7 +251,7 @@ object VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_CMD_OnPush_90 ( Object __EventInfo__
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -263,10 +263,10 @@ object VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_CMD_OnPush_90 ( Object __EventInfo__
 object VIDEO_OUT_1_ROUTE_CMD_OnChange_91 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1005;
     // The analog value is cast to ushort and passed unchanged as the source selection for output
     // 1; any range checking is left to SETOUTPUTDIRECTROUTING.
@@ -277,7 +277,7 @@ object VIDEO_OUT_1_ROUTE_CMD_OnChange_91 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -285,10 +285,10 @@ object VIDEO_OUT_1_ROUTE_CMD_OnChange_91 ( Object __EventInfo__ )
 object VIDEO_OUT_2_ROUTE_CMD_OnChange_92 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1006;
     SETOUTPUTDIRECTROUTING( __context__, (CrestronString)( "2") , (ushort)( VIDEO_OUT_2_ROUTE_CMD  .UshortValue )) ; 
     
@@ -297,7 +297,7 @@ object VIDEO_OUT_2_ROUTE_CMD_OnChange_92 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -305,10 +305,10 @@ object VIDEO_OUT_2_ROUTE_CMD_OnChange_92 ( Object __EventInfo__ )
 object VIDEO_OUT_3_ROUTE_CMD_OnChange_93 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1007;
     SETOUTPUTDIRECTROUTING( __context__, (CrestronString)( "3") , (ushort)( VIDEO_OUT_3_ROUTE_CMD  .UshortValue )) ; 
     
@@ -317,7 +317,7 @@ object VIDEO_OUT_3_ROUTE_CMD_OnChange_93 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -325,10 +325,10 @@ object VIDEO_OUT_3_ROUTE_CMD_OnChange_93 ( Object __EventInfo__ )
 object VIDEO_OUT_4_ROUTE_CMD_OnChange_94 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1008;
     SETOUTPUTDIRECTROUTING( __context__, (CrestronString)( "4") , (ushort)( VIDEO_OUT_4_ROUTE_CMD  .UshortValue )) ; 
     
@@ -337,7 +337,7 @@ object VIDEO_OUT_4_ROUTE_CMD_OnChange_94 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -345,10 +345,10 @@ object VIDEO_OUT_4_ROUTE_CMD_OnChange_94 ( Object __EventInfo__ )
 object VIDEO_OUT_5_ROUTE_CMD_OnChange_95 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1009;
     SETOUTPUTDIRECTROUTING( __context__, (CrestronString)( "5") , (ushort)( VIDEO_OUT_5_ROUTE_CMD  .UshortValue )) ; 
     
@@ -357,7 +357,7 @@ object VIDEO_OUT_5_ROUTE_CMD_OnChange_95 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -365,10 +365,10 @@ object VIDEO_OUT_5_ROUTE_CMD_OnChange_95 ( Object __EventInfo__ )
 object VIDEO_OUT_6_ROUTE_CMD_OnChange_96 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1010;
     SETOUTPUTDIRECTROUTING( __context__, (CrestronString)( "6") , (ushort)( VIDEO_OUT_6_ROUTE_CMD  .UshortValue )) ; 
     
@@ -377,7 +377,7 @@ object VIDEO_OUT_6_ROUTE_CMD_OnChange_96 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -385,10 +385,10 @@ object VIDEO_OUT_6_ROUTE_CMD_OnChange_96 ( Object __EventInfo__ )
 object VIDEO_MULTIVIEWER_ROUTE_CMD_OnChange_97 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     __context__.SourceCodeLine = 1011;
     // The multiviewer is addressed by the identifier "MTVW", just as in its mode handlers.
     SETOUTPUTDIRECTROUTING( __context__, (CrestronString)( "MTVW") , (ushort)( VIDEO_MULTIVIEWER_ROUTE_CMD  .UshortValue )) ; 
@@ -398,7 +398,7 @@ object VIDEO_MULTIVIEWER_ROUTE_CMD_OnChange_97 ( Object __EventInfo__ )
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -406,29 +406,29 @@ object VIDEO_MULTIVIEWER_ROUTE_CMD_OnChange_97 ( Object __EventInfo__ )
 object LINEOUT_AUDIO_CMD_OnChange_98 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
-    ushort __LocalVar0__ = 0;
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+    ushort INDEX = 0;
     
     __context__.SourceCodeLine = 1016;
     // The event fires for the whole array, so the index of the element that changed is read first;
     // the same index selects both the channel number passed to SETAUDIO and the value read from
     // LINEOUT_AUDIO_CMD.
-    __LocalVar0__  = (ushort) ( Functions.GetLastModifiedArrayIndex( __h__ ) ) ; 
+    INDEX  = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
     __context__.SourceCodeLine = 1017;
     // The path fragment "$lineOut" tells SETAUDIO which device object to address; the networked
     // group handler passes "dante/$outputGroup" instead, so the two arrays share one setter and
     // differ only in this string.
-    SETAUDIO( __context__ , (ushort)( __LocalVar0__ ), (ushort)( LINEOUT_AUDIO_CMD[ __LocalVar0__ ]  .UshortValue ), (CrestronString)( "$lineOut") ) ; 
+    SETAUDIO( __context__ , (ushort)( INDEX ), (ushort)( LINEOUT_AUDIO_CMD[ INDEX ]  .UshortValue ), (CrestronString)( "$lineOut") ) ; 
     
     
     }
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -436,25 +436,25 @@ object LINEOUT_AUDIO_CMD_OnChange_98 ( Object __EventInfo__ )
 object DANTE_AUDIOGROUP_CMD_OnChange_99 ( Object __EventInfo__ )
 
     { 
-    Crestron.Logos.SplusObjects.SignalEventArgs __h__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
+    Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)(__EventInfo__);
     try
     {
-    SplusExecutionContext __context__ = SplusThreadStartCode(__h__);
-    ushort __LocalVar0__ = 0;
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+    ushort INDEX = 0;
     
     __context__.SourceCodeLine = 1023;
     // As with the line-out handler, the changed element's index drives both the channel argument
     // and the level read, so a change on element 3 sends element 3's value for channel 3 only.
-    __LocalVar0__  = (ushort) ( Functions.GetLastModifiedArrayIndex( __h__ ) ) ; 
+    INDEX  = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
     __context__.SourceCodeLine = 1024;
-    SETAUDIO( __context__ , (ushort)( __LocalVar0__ ), (ushort)( DANTE_AUDIOGROUP_CMD[ __LocalVar0__ ]  .UshortValue ), (CrestronString)( "dante/$outputGroup") ) ; 
+    SETAUDIO( __context__ , (ushort)( INDEX ), (ushort)( DANTE_AUDIOGROUP_CMD[ INDEX ]  .UshortValue ), (CrestronString)( "dante/$outputGroup") ) ; 
     
     
     }
     catch(Exception __splus_exception_to_catch__)
         { ObjectCatchHandler(__splus_exception_to_catch__); }
     finally
-        { ObjectFinallyHandler(__h__); }
+        { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }

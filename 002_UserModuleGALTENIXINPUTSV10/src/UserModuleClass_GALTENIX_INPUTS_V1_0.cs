@@ -540,7 +540,7 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                 // All 16 flags are cleared before both lists are applied, so an input that has
                 // left program goes low even if neither list mentions it.
                 I = (ushort) ( 1 ) ; 
-                ushort __FN_STEP_1__ = (ushort) ( 16 ) ; 
+                ushort __FN_STEP_1__ = (ushort) ( MAX_SUPPORTED_INPUT_COUNT ) ; 
                 int __FN_STEP_DIR_1__ = 1;
                 for( I  = I; (__FN_STEP_DIR_1__ > 0)  ? ( (I  >= 1) && (I  <= __FN_STEP_1__) ) : ( (I  <= 1) && (I  >= __FN_STEP_1__) ) ; I  += (ushort)__FN_STEP_DIR_1__) 
                     { 
@@ -639,7 +639,7 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                 
                 __context__.SourceCodeLine = 299;
                 I = (ushort) ( 1 ) ; 
-                ushort __FN_STEP_1__ = (ushort) ( 16 ) ; 
+                ushort __FN_STEP_1__ = (ushort) ( MAX_SUPPORTED_INPUT_COUNT ) ; 
                 int __FN_STEP_DIR_1__ = 1;
                 for( I  = I; (__FN_STEP_DIR_1__ > 0)  ? ( (I  >= 1) && (I  <= __FN_STEP_1__) ) : ( (I  <= 1) && (I  >= __FN_STEP_1__) ) ; I  += (ushort)__FN_STEP_DIR_1__) 
                     { 

@@ -728,7 +728,7 @@ namespace UserModule_GALTENIX_STREAMING_V1_0
             {
                 SplusExecutionContext __context__ = SplusFunctionMainStartCode();
                 __context__.SourceCodeLine = 521;
-                CR . name = ((object)("AnalogwayStreaming")).ToString() ; 
+                CR . name = "AnalogwayStreaming" ; 
                 __context__.SourceCodeLine = 522;
                 // Registration waits until the S+ signals are initialized, because the callbacks
                 // write outputs as soon as replies arrive.

@@ -681,7 +681,7 @@ namespace UserModule_GALTENIX_PRESETS_V1_0
                 
                 
                 __context__.SourceCodeLine = 405;
-                BANKTYPE  .UpdateValue ( ((object)(RESP.dataElts[ 0 ]).ToString()).ToString()  ) ; 
+                BANKTYPE  .UpdateValue ( RESP.dataElts[ 0 ]  ) ; 
                 __context__.SourceCodeLine = 406;
                 // This is the same screen/aux split as PRESETMODIFICATIONCALLBACK. Only
                 // "$auxiliaryScreen" marks an aux target.
@@ -965,7 +965,7 @@ namespace UserModule_GALTENIX_PRESETS_V1_0
             { 
             ushort INDEX = 0;
             
-            ushort LAST = 0;
+            ushort FIRST = 0;
             CrestronString CMD;
             CMD  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
             
@@ -974,11 +974,11 @@ namespace UserModule_GALTENIX_PRESETS_V1_0
             // The refresh covers device slots offset+1 to MAXSCREENPRESET in both the screen and
             // aux banks, for example 11..110. If MAXSCREENPRESET is still 0, because this runs
             // before FunctionMain sets it, the loop does nothing.
-            LAST = (ushort) ( SCREENAUXPRESETOFFSET.Value + 1 ) ; 
+            FIRST = (ushort) ( SCREENAUXPRESETOFFSET.Value + 1 ) ; 
             __context__.SourceCodeLine = 525;
             ushort __FN_FOREND_VAL__1 = (ushort)MAXSCREENPRESET; 
             ushort __FN_FORSTEP_VAL__1 = (ushort)1; 
-            for ( INDEX  = LAST; (__FN_FORSTEP_VAL__1 > 0)  ? ((INDEX  >= LAST) && (INDEX  <= __FN_FOREND_VAL__1)) : ((INDEX  <= LAST) && (INDEX  >= __FN_FOREND_VAL__1)); INDEX  += (ushort)__FN_FORSTEP_VAL__1) 
+            for ( INDEX  = FIRST; (__FN_FORSTEP_VAL__1 > 0)  ? ((INDEX  >= FIRST) && (INDEX  <= __FN_FOREND_VAL__1)) : ((INDEX  <= FIRST) && (INDEX  >= __FN_FOREND_VAL__1)); INDEX  += (ushort)__FN_FORSTEP_VAL__1) 
                 { 
                 __context__.SourceCodeLine = 527;
                 MakeString( CMD , "DeviceObject/preset/bank/$slot/@items/{0:d}/status/@props/isValid", (int)INDEX) ; 
