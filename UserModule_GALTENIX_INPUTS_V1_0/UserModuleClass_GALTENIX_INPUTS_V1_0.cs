@@ -514,8 +514,8 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
             ushort INDEX = 0;
             ushort SIZE = 0;
             
-            libAnalogway.ResponseStruct TMP;
-            TMP  = new libAnalogway.ResponseStruct();
+            libAnalogway.ResponseStruct TALLYLIST;
+            TALLYLIST  = new libAnalogway.ResponseStruct();
             
             try
             {
@@ -550,17 +550,17 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     } 
                 
                 __context__.SourceCodeLine = 267;
-                libAnalogway.StringHelper.splitData( ((string)(AUXTALLYPRG.ToString())) , "," , ref TMP ) ; 
+                libAnalogway.StringHelper.splitData( AUXTALLYPRG.ToString() , "," , ref TALLYLIST ) ; 
                 __context__.SourceCodeLine = 268;
                 // A list is applied only when it splits into at least one element and is longer
                 // than 5 characters. Shorter text, such as an empty list, leaves every flag
                 // cleared.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TMP.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( AUXTALLYPRG ) > 5 ) ) ) ) ) )
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TALLYLIST.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( AUXTALLYPRG ) > 5 ) ) ) ) ) )
                     { 
                     __context__.SourceCodeLine = 270;
                     // The loop runs from 0 to SIZE inclusive, so SIZE is the last element index.
                     // Three elements give SIZE 2 and iterations 0, 1 and 2.
-                    SIZE = (ushort) ( Functions.Max( 0, (TMP.count - 1) ) ) ; 
+                    SIZE = (ushort) ( Functions.Max( 0, (TALLYLIST.count - 1) ) ) ; 
                     __context__.SourceCodeLine = 271;
                     I = (ushort) ( 0 ) ; 
                     ushort __FN_STEP_2__ = (ushort) ( SIZE ) ; 
@@ -570,7 +570,7 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                         __context__.SourceCodeLine = 273;
                         // Each element is parsed as an input number and used directly as a 1-based
                         // output index.
-                        INDEX = (ushort) ( Functions.Atoi( (TMP.dataElts[ I ] .ToString()) )) ; 
+                        INDEX = (ushort) ( Functions.Atoi( (TALLYLIST.dataElts[ I ] .ToString()) )) ; 
                         __context__.SourceCodeLine = 274;
                         USEDINPROGRAM_FB [ INDEX]  .Value = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 271;
@@ -579,14 +579,14 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     } 
                 
                 __context__.SourceCodeLine = 277;
-                // The same TMP is reused for the screen list. splitData with ref refills it before
+                // The same TALLYLIST is reused for the screen list. splitData with ref refills it before
                 // it is read again.
-                libAnalogway.StringHelper.splitData( ((string)(SCREENTALLYPRG.ToString())) , "," , ref TMP ) ; 
+                libAnalogway.StringHelper.splitData( SCREENTALLYPRG.ToString() , "," , ref TALLYLIST ) ; 
                 __context__.SourceCodeLine = 278;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TMP.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( SCREENTALLYPRG ) > 5 ) ) ) ) ) )
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TALLYLIST.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( SCREENTALLYPRG ) > 5 ) ) ) ) ) )
                     { 
                     __context__.SourceCodeLine = 280;
-                    SIZE = (ushort) ( Functions.Max( 0, (TMP.count - 1) ) ) ; 
+                    SIZE = (ushort) ( Functions.Max( 0, (TALLYLIST.count - 1) ) ) ; 
                     __context__.SourceCodeLine = 281;
                     I = (ushort) ( 0 ) ; 
                     ushort __FN_STEP_3__ = (ushort) ( SIZE ) ; 
@@ -594,7 +594,7 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     for( I  = I; (__FN_STEP_DIR_3__ > 0)  ? ( (I  >= 0) && (I  <= __FN_STEP_3__) ) : ( (I  <= 0) && (I  >= __FN_STEP_3__) ) ; I  += (ushort)__FN_STEP_DIR_3__) 
                         { 
                         __context__.SourceCodeLine = 283;
-                        INDEX = (ushort) ( Functions.Atoi( (TMP.dataElts[ I ] .ToString()) )) ; 
+                        INDEX = (ushort) ( Functions.Atoi( (TALLYLIST.dataElts[ I ] .ToString()) )) ; 
                         __context__.SourceCodeLine = 284;
                         USEDINPROGRAM_FB [ INDEX]  .Value = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 281;
@@ -617,8 +617,8 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
             ushort INDEX = 0;
             ushort SIZE = 0;
             
-            libAnalogway.ResponseStruct TMP;
-            TMP  = new libAnalogway.ResponseStruct();
+            libAnalogway.ResponseStruct TALLYLIST;
+            TALLYLIST  = new libAnalogway.ResponseStruct();
             
             try
             {
@@ -649,14 +649,14 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     } 
                 
                 __context__.SourceCodeLine = 302;
-                libAnalogway.StringHelper.splitData( ((string)(AUXTALLYPRV.ToString())) , "," , ref TMP ) ; 
+                libAnalogway.StringHelper.splitData( AUXTALLYPRV.ToString() , "," , ref TALLYLIST ) ; 
                 __context__.SourceCodeLine = 303;
                 // Same rule as for program: the list must split into at least one element and be
                 // longer than 5 characters, or no preview flag is set from it.
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TMP.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( AUXTALLYPRV ) > 5 ) ) ) ) ) )
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TALLYLIST.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( AUXTALLYPRV ) > 5 ) ) ) ) ) )
                     { 
                     __context__.SourceCodeLine = 305;
-                    SIZE = (ushort) ( Functions.Max( 0, (TMP.count - 1) ) ) ; 
+                    SIZE = (ushort) ( Functions.Max( 0, (TALLYLIST.count - 1) ) ) ; 
                     __context__.SourceCodeLine = 306;
                     I = (ushort) ( 0 ) ; 
                     ushort __FN_STEP_2__ = (ushort) ( SIZE ) ; 
@@ -664,7 +664,7 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     for( I  = I; (__FN_STEP_DIR_2__ > 0)  ? ( (I  >= 0) && (I  <= __FN_STEP_2__) ) : ( (I  <= 0) && (I  >= __FN_STEP_2__) ) ; I  += (ushort)__FN_STEP_DIR_2__) 
                         { 
                         __context__.SourceCodeLine = 308;
-                        INDEX = (ushort) ( Functions.Atoi( (TMP.dataElts[ I ] .ToString()) )) ; 
+                        INDEX = (ushort) ( Functions.Atoi( (TALLYLIST.dataElts[ I ] .ToString()) )) ; 
                         __context__.SourceCodeLine = 309;
                         USEDINPREVIEW_FB [ INDEX]  .Value = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 306;
@@ -673,12 +673,12 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     } 
                 
                 __context__.SourceCodeLine = 312;
-                libAnalogway.StringHelper.splitData( ((string)(SCREENTALLYPRV.ToString())) , "," , ref TMP ) ; 
+                libAnalogway.StringHelper.splitData( SCREENTALLYPRV.ToString() , "," , ref TALLYLIST ) ; 
                 __context__.SourceCodeLine = 313;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TMP.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( SCREENTALLYPRV ) > 5 ) ) ) ) ) )
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue( TALLYLIST.count ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Length( SCREENTALLYPRV ) > 5 ) ) ) ) ) )
                     { 
                     __context__.SourceCodeLine = 315;
-                    SIZE = (ushort) ( Functions.Max( 0, (TMP.count - 1) ) ) ; 
+                    SIZE = (ushort) ( Functions.Max( 0, (TALLYLIST.count - 1) ) ) ; 
                     __context__.SourceCodeLine = 316;
                     I = (ushort) ( 0 ) ; 
                     ushort __FN_STEP_3__ = (ushort) ( SIZE ) ; 
@@ -686,7 +686,7 @@ namespace UserModule_GALTENIX_INPUTS_V1_0
                     for( I  = I; (__FN_STEP_DIR_3__ > 0)  ? ( (I  >= 0) && (I  <= __FN_STEP_3__) ) : ( (I  <= 0) && (I  >= __FN_STEP_3__) ) ; I  += (ushort)__FN_STEP_DIR_3__) 
                         { 
                         __context__.SourceCodeLine = 318;
-                        INDEX = (ushort) ( Functions.Atoi( (TMP.dataElts[ I ] .ToString()) )) ; 
+                        INDEX = (ushort) ( Functions.Atoi( (TALLYLIST.dataElts[ I ] .ToString()) )) ; 
                         __context__.SourceCodeLine = 319;
                         USEDINPREVIEW_FB [ INDEX]  .Value = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 316;

@@ -1404,8 +1404,8 @@ object MASTERPRGPRESET_CMD_OnChange_8 ( Object __EventInfo__ )
 
 public override object FunctionMain (  object __obj__ ) 
     { 
-    CrestronString MP;
-    MP  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
+    CrestronString TEMPLATE;
+    TEMPLATE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
     
     libAnalogway.parser.CallbackRegister REGISTER;
     REGISTER = new libAnalogway.parser.CallbackRegister();
@@ -1431,100 +1431,100 @@ public override object FunctionMain (  object __obj__ )
         // Each template is followed by its callback. Each _?_VAL_!_ field becomes one dataElts
         // entry, in order from left to right. The callbacks index dataElts by these positions, so
         // reordering a template breaks its callback.
-        MP  .UpdateValue ( "\"DeviceObject/preset/masterBank/control/load/$slot/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/@props/xRequest\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/masterBank/control/load/$slot/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/@props/xRequest\""  ) ; 
         __context__.SourceCodeLine = 700;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 701;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( MASTERPRESETCALLEDCALLBACK ); 
         __context__.SourceCodeLine = 704;
         // This generic load template also matches aux and screen loads. The master loads have
         // their own shorter template above.
-        MP  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/control/load/$slot/@items/_?_VAL_!_/_?_VAL_!_/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/@props/xRequest\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/control/load/$slot/@items/_?_VAL_!_/_?_VAL_!_/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/@props/xRequest\""  ) ; 
         __context__.SourceCodeLine = 705;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 706;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( PRESETCALLEDCALLBACK ); 
         __context__.SourceCodeLine = 709;
-        MP  .UpdateValue ( "\"DeviceObject/_?_VAL_!_/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/status/@props/isModified\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/_?_VAL_!_/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/status/@props/isModified\""  ) ; 
         __context__.SourceCodeLine = 710;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 711;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( PRESETMODIFICATIONCALLBACK ); 
         __context__.SourceCodeLine = 713;
-        MP  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/status/@props/isValid\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/status/@props/isValid\""  ) ; 
         __context__.SourceCodeLine = 714;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 715;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( ISVALIDCALLBACK ); 
         __context__.SourceCodeLine = 717;
-        MP  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/control/@props/label\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/control/@props/label\""  ) ; 
         __context__.SourceCodeLine = 718;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 719;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( LABELCALLBACK ); 
         __context__.SourceCodeLine = 721;
-        MP  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/status/@props/screenWidth\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/status/@props/screenWidth\""  ) ; 
         __context__.SourceCodeLine = 722;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 723;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( WIDTHCALLBACK ); 
         __context__.SourceCodeLine = 725;
-        MP  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/status/@props/screenHeight\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/$slot/@items/_?_VAL_!_/status/@props/screenHeight\""  ) ; 
         __context__.SourceCodeLine = 726;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 727;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( HEIGHTCALLBACK ); 
         __context__.SourceCodeLine = 729;
-        MP  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/control/load/$slot/@items/_?_VAL_!_/$screen/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/@props/isLoading\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/_?_VAL_!_/control/load/$slot/@items/_?_VAL_!_/$screen/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/@props/isLoading\""  ) ; 
         __context__.SourceCodeLine = 730;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 731;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( RECALLINGCALLBACK ); 
         __context__.SourceCodeLine = 734;
-        MP  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/@props/isShadow\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/@props/isShadow\""  ) ; 
         __context__.SourceCodeLine = 735;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 736;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( PRESETISSHADOWCALLBACK ); 
         __context__.SourceCodeLine = 738;
-        MP  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/@props/screenFilter\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/@props/screenFilter\""  ) ; 
         __context__.SourceCodeLine = 739;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 740;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( PRESETSCREENFILTERCALLBACK ); 
         __context__.SourceCodeLine = 742;
-        MP  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/@props/auxFilter\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/@props/auxFilter\""  ) ; 
         __context__.SourceCodeLine = 743;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 744;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( PRESETAUXFILTERCALLBACK ); 
         __context__.SourceCodeLine = 746;
         // Shadow filter replies go to the same handlers as normal ones, since both carry a list of
         // screens to take.
-        MP  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/shadow/@props/screenFilter\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/shadow/@props/screenFilter\""  ) ; 
         __context__.SourceCodeLine = 747;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 748;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( PRESETSCREENFILTERCALLBACK ); 
         __context__.SourceCodeLine = 750;
-        MP  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/shadow/@props/auxFilter\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/preset/masterBank/$slot/@items/_?_VAL_!_/status/shadow/@props/auxFilter\""  ) ; 
         __context__.SourceCodeLine = 751;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 752;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( PRESETAUXFILTERCALLBACK ); 
         __context__.SourceCodeLine = 755;
-        MP  .UpdateValue ( "\"DeviceObject/transition/_?_VAL_!_/@items/_?_VAL_!_/status/@props/tbarPosition\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/transition/_?_VAL_!_/@items/_?_VAL_!_/status/@props/tbarPosition\""  ) ; 
         __context__.SourceCodeLine = 756;
-        REGISTER . addParserTemplate ( MP .ToString() ) ; 
+        REGISTER . addParserTemplate ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 757;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( TBARSTATECALLBACK ); 
         __context__.SourceCodeLine = 761;
-        MP  .UpdateValue ( "\"DeviceObject/_?_VAL_!_/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/status/@props/memoryId\""  ) ; 
+        TEMPLATE  .UpdateValue ( "\"DeviceObject/_?_VAL_!_/@items/_?_VAL_!_/$preset/@items/_?_VAL_!_/status/@props/memoryId\""  ) ; 
         __context__.SourceCodeLine = 762;
         // The template is added without registration. Replies are still parsed by
         // LASTPRESETCALLEDCALLBACK, but this module does not subscribe to memoryId updates the way
         // the other templates presumably do, so it only sees the values it requested itself.
-        REGISTER . addParserTemplateNoRegister ( MP .ToString() ) ; 
+        REGISTER . addParserTemplateNoRegister ( TEMPLATE .ToString() ) ; 
         __context__.SourceCodeLine = 763;
         REGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction( LASTPRESETCALLEDCALLBACK ); 
         __context__.SourceCodeLine = 766;
